@@ -1,0 +1,67 @@
+namespace SOSTAT.Entities.Model
+{
+  using System;
+  using Concevis.Data.Common;
+  using Concevis.Data.Common.Entities;
+
+  public class Phase : CEntityBase
+  {
+    #region Private static members
+
+    protected static string s_sTableName = "phase";
+    protected static string s_sKeyName = "phase_nr";
+
+    protected static CDbColumnDescriptorBase[] s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
+      {
+        new CDbColumnDescriptorInt32("board_id", CDbColumnDescriptorBase.eColumnType.COMBIKEY)
+        , new CDbColumnDescriptorInt32("phase_nr", CDbColumnDescriptorBase.eColumnType.COMBIKEY)
+        , new CDbColumnDescriptorInt32("phase_status", CDbColumnDescriptorBase.eColumnType.VALUE)
+      };
+    #endregion
+
+    #region Public static properties
+
+    public static string StaticTableName { get { return s_sTableName; } }
+    public static string StaticKeyName { get { return s_sKeyName; } }
+    public static string StaticAttributes { get { return StaticGetAttributes(s_dbColumnDescriptors); } }
+
+    #endregion
+
+    #region Constructors
+
+    public Phase()
+      : base(s_sTableName, s_sKeyName, s_dbColumnDescriptors)
+    {
+    }
+
+    #endregion
+
+    #region Public properties
+
+    public Int32 BoardId
+    {
+      get { return (Int32)(GetDbValue("board_id").Value); }
+      set { GetDbValue("board_id").Value = value; }
+    }
+
+    public String ExportId
+    {
+      get { return (String)(GetDbValue("export_id").Value); }
+      set { GetDbValue("export_id").Value = value; }
+    }
+
+    public Int32 PhaseNr
+    {
+      get { return (Int32)(GetDbValue("phase_nr").Value); }
+      set { GetDbValue("phase_nr").Value = value; }
+    }
+
+    public Int32 PhaseStatus
+    {
+      get { return (Int32)(GetDbValue("phase_status").Value); }
+      set { GetDbValue("phase_status").Value = value; }
+    }
+
+    #endregion
+  }
+}

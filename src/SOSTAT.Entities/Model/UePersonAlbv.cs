@@ -1,0 +1,114 @@
+using Concevis.Data.Common.Entities;
+using System;
+
+namespace SOSTAT.Entities.Model
+{
+    public class UePersonAlbv : SostatEntityBase
+    {
+        #region Private Data
+        protected static string s_sTableName;
+        protected static string s_sKeyName;
+        protected static CDbColumnDescriptorBase[] s_dbColumnDescriptors;
+        #endregion
+
+        #region Factory
+        static UePersonAlbv()
+        {
+            s_sTableName = "ue_person_albv";
+            s_sKeyName = "ue_person_albv.sh_dossier_id";
+
+            s_dbColumnDescriptors = new CDbColumnDescriptorBase[] {
+                new CDbColumnDescriptorInt32("b_plausiproblem", CDbColumnDescriptorBase.eColumnType.TableMember, null, null),
+			    new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.TableMemberNullable, null, null),
+                new CDbColumnDescriptorInt32("ue_person_albv.sh_dossier_id", CDbColumnDescriptorBase.eColumnType.TablePrimaryKey, null, null),
+			    new CDbColumnDescriptorInt32("ue_person_albv.ue_person_id", CDbColumnDescriptorBase.eColumnType.TablePrimaryKey, null, null),
+                new CDbColumnDescriptorInt32("ue_person_albv.version", CDbColumnDescriptorBase.eColumnType.TablePrimaryKey, null, null),
+			    new CDbColumnDescriptorInt32("antragsart_id", CDbColumnDescriptorBase.eColumnType.TableMemberNullable, null, null),
+			    new CDbColumnDescriptorDouble("betrag_zugesprochen", CDbColumnDescriptorBase.eColumnType.TableMemberNullable, null, null),
+			    new CDbColumnDescriptorDateTime("dat_erste_auszahlung", CDbColumnDescriptorBase.eColumnType.TableMemberNullable, null, null),
+			    new CDbColumnDescriptorDouble("betrag_tot_auszahlungen", CDbColumnDescriptorBase.eColumnType.TableMemberNullable, null, null),
+			    new CDbColumnDescriptorInt32("b_bezug_stichtag", CDbColumnDescriptorBase.eColumnType.TableMemberNullable, null, null),
+			    new CDbColumnDescriptorDateTime("dat_letzte_zahlung", CDbColumnDescriptorBase.eColumnType.TableMemberNullable, null, null),
+			    new CDbColumnDescriptorInt32("b_keine_leistung", CDbColumnDescriptorBase.eColumnType.TableMemberNullable, null, null)
+			};
+        }
+        #endregion
+
+        #region API
+        public static string StaticTableName { get { return s_sTableName; } }
+        public static string StaticKeyName { get { return s_sKeyName; } }
+        public static string StaticAttributes { get { return CEntityBase.StaticGetAttributes(s_dbColumnDescriptors); } }
+        #endregion
+
+        #region Properties
+        public int Plausiproblem
+        {
+            get { return (int)m_dbRow.GetDbValue("b_plausiproblem").Value; }
+            set { m_dbRow.GetDbValue("b_plausiproblem").Value = value; }
+        }
+        public DateTime? InsDat
+        {
+            get { return (DateTime?)m_dbRow.GetDbValue("ins_dat").Value; }
+            set { m_dbRow.GetDbValue("ins_dat").Value = value; }
+        }
+        public int? AntragsartId
+        {
+            get { return (int?)m_dbRow.GetDbValue("antragsart_id").Value; }
+            set { m_dbRow.GetDbValue("antragsart_id").Value = value; }
+        }
+        public int ShDossierId
+        {
+            get { return (int)m_dbRow.GetDbValue("ue_person_albv.sh_dossier_id").Value; }
+            set { m_dbRow.GetDbValue("ue_person_albv.sh_dossier_id").Value = value; }
+        }
+        public int UePersonId
+        {
+            get { return (int)m_dbRow.GetDbValue("ue_person_albv.ue_person_id").Value; }
+            set { m_dbRow.GetDbValue("ue_person_albv.ue_person_id").Value = value; }
+        }
+        public int Version
+        {
+            get { return (int)m_dbRow.GetDbValue("ue_person_albv.version").Value; }
+            set { m_dbRow.GetDbValue("ue_person_albv.version").Value = value; }
+        }
+        public double? BetragZugesprochen
+        {
+            get { return (double?)m_dbRow.GetDbValue("betrag_zugesprochen").Value; }
+            set { m_dbRow.GetDbValue("betrag_zugesprochen").Value = value; }
+        }
+        public DateTime? DatErsteAuszahlung
+        {
+            get { return (DateTime?)m_dbRow.GetDbValue("dat_erste_auszahlung").Value; }
+            set { m_dbRow.GetDbValue("dat_erste_auszahlung").Value = value; }
+        }
+        public double? BetragTotAuszahlungen
+        {
+            get { return (double?)m_dbRow.GetDbValue("betrag_tot_auszahlungen").Value; }
+            set { m_dbRow.GetDbValue("betrag_tot_auszahlungen").Value = value; }
+        }
+        public int? BezugStichtag
+        {
+            get { return (int?)m_dbRow.GetDbValue("b_bezug_stichtag").Value; }
+            set { m_dbRow.GetDbValue("b_bezug_stichtag").Value = value; }
+        }
+        public DateTime? DatLetzteZahlung
+        {
+            get { return (DateTime?)m_dbRow.GetDbValue("dat_letzte_zahlung").Value; }
+            set { m_dbRow.GetDbValue("dat_letzte_zahlung").Value = value; }
+        }
+        public int? KeineLeistung
+        {
+            get { return (int?)m_dbRow.GetDbValue("b_keine_leistung").Value; }
+            set { m_dbRow.GetDbValue("b_keine_leistung").Value = value; }
+        }
+        #endregion
+
+        #region Constructor
+        public UePersonAlbv() : base(s_sTableName, s_sKeyName, s_dbColumnDescriptors)
+        {
+        }
+        #endregion
+
+    }
+
+}

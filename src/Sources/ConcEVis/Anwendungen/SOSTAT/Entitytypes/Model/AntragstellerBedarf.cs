@@ -1,0 +1,117 @@
+using System;
+using Concevis.Data.Common.Db;
+using Concevis.Data.Common.Entities;
+using Concevis.Data.Common.Converters;
+using SOSTAT.Entities.Common.Model;
+
+namespace SOSTAT.Entities.Model
+{
+    public class AntragstellerBedarf : SostatEntityBase
+    {
+        protected new static string s_sTableName;
+        protected   new static string s_sKeyName;
+	    protected new static CDbColumnDescriptorBase[] s_dbColumnDescriptors;
+ 
+        public static string StaticTableName
+        {
+            get { return s_sTableName;  }
+        }
+        public static string StaticKeyName
+        {
+            get { return s_sKeyName; }
+        }
+        public static string StaticAttributes
+        {
+            get { return CEntityBase.StaticGetAttributes(s_dbColumnDescriptors); }
+        }
+
+        public int BedarfsartId
+        {
+            get { return (int)m_dbRow.GetDbValue("antragsteller_bedarf.bedarfsart_id").Value; }
+            set { m_dbRow.GetDbValue("antragsteller_bedarf.bedarfsart_id").Value = value; }
+        }
+        public int ShDossierId
+        {
+            get { return (int)m_dbRow.GetDbValue("antragsteller_bedarf.sh_dossier_id").Value; }
+            set { m_dbRow.GetDbValue("antragsteller_bedarf.sh_dossier_id").Value = value; }
+        }
+        public int Version
+        {
+            get { return (int)m_dbRow.GetDbValue("antragsteller_bedarf.version").Value; }
+            set { m_dbRow.GetDbValue("antragsteller_bedarf.version").Value = value; }
+        }
+        public int? MassnahmeGrundId
+        {
+            get { return (int?)m_dbRow.GetDbValue("massnahme_grund_id").Value;  }
+            set { m_dbRow.GetDbValue("massnahme_grund_id").Value = value; }
+        }
+        public int Plausiproblem
+        {
+            get { return (int)m_dbRow.GetDbValue("b_plausiproblem").Value; }
+            set { m_dbRow.GetDbValue("b_plausiproblem").Value = value; }
+        }
+        public DateTime? InsDat
+        {
+            get { return (DateTime?)m_dbRow.GetDbValue("ins_dat").Value; }
+            set { m_dbRow.GetDbValue("ins_dat").Value = value; }
+        }
+        public int? InAbklaerung
+        {
+            get { return (int?)m_dbRow.GetDbValue("b_in_abklaerung").Value; }
+            set { m_dbRow.GetDbValue("b_in_abklaerung").Value = value; }
+        }
+        public double? Betrag
+        {
+            get { return (double?)m_dbRow.GetDbValue("betrag").Value; }
+            set { m_dbRow.GetDbValue("betrag").Value = value; }
+        }
+
+        static AntragstellerBedarf()
+        {
+            s_sTableName = "antragsteller_bedarf";
+            s_sKeyName = "antragsteller_bedarf.bedarfsart_id";
+            s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
+            {
+new CDbColumnDescriptorInt32("antragsteller_bedarf.bedarfsart_id", 
+	                       CDbColumnDescriptorBase.eColumnType.Key)
+        { 
+        },
+new CDbColumnDescriptorInt32("antragsteller_bedarf.sh_dossier_id", 
+	                       CDbColumnDescriptorBase.eColumnType.Key)
+        { 
+        },
+new CDbColumnDescriptorInt32("antragsteller_bedarf.version", 
+	                       CDbColumnDescriptorBase.eColumnType.Key)
+        { 
+        },
+new CDbColumnDescriptorInt32("massnahme_grund_id", 
+	                       CDbColumnDescriptorBase.eColumnType.ProtectedAndValidation)
+        { 
+        },
+new CDbColumnDescriptorInt32("b_plausiproblem", 
+	                       CDbColumnDescriptorBase.eColumnType.ProtectedAsObject)
+        { 
+        },
+new CDbColumnDescriptorDateTime("ins_dat", 
+	                       CDbColumnDescriptorBase.eColumnType.ProtectedAndValidation)
+        { 
+        },
+new CDbColumnDescriptorInt32("b_in_abklaerung", 
+	                       CDbColumnDescriptorBase.eColumnType.ProtectedAndValidation)
+        { 
+        },
+new CDbColumnDescriptorDouble("betrag", 
+	                       CDbColumnDescriptorBase.eColumnType.ProtectedAndValidation)
+        { 
+        }
+            };
+        }
+
+    public AntragstellerBedarf()
+    : base(s_sTableName, s_sKeyName, s_dbColumnDescriptors)
+    {
+        InAbklaerung = 2;
+    }
+
+    }
+}
