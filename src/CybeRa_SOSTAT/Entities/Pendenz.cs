@@ -158,7 +158,7 @@ namespace SOSTAT.Entities.Model
             get { return (int?) m_dbRow.GetDbValue("mut_usr").Value; }
             set
             {
-                m_dbRow.GetDbValue("ins_usr").Value = value;
+                m_dbRow.GetDbValue("mut_usr").Value = value;
             }
         }
 

@@ -23,6 +23,8 @@ namespace SOSTAT.Entities.Model
                     , new CDbColumnDescriptorString("wert", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 40000)
                     , new CDbColumnDescriptorInt32("b_plausiproblem", CDbColumnDescriptorBase.eColumnType.eNotRequired, null, null, null)
                     , new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.eNotRequired, null, null, null)
+                    , new CDbColumnDescriptorDateTime("mut_dat", CDbColumnDescriptorBase.eColumnType.eNotRequired, null, null, null)
+                    , new CDbColumnDescriptorInt32("mut_usr", CDbColumnDescriptorBase.eColumnType.eNotRequired, null, null, null)
                 }; 
         }
         public static string StaticTableName

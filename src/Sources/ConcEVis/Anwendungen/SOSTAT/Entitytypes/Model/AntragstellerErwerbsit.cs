@@ -2,7 +2,6 @@ using System;
 using Concevis.Data.Common.Db;
 using Concevis.Data.Common.Entities;
 using Concevis.Data.Common.Converters;
-using SOSTAT.Entities.Common.Model;
 
 namespace SOSTAT.Entities.Model
 {
