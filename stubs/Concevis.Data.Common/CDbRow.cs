@@ -79,7 +79,7 @@ namespace Concevis.Data.Common
 
             CDbValue identity = DbKey.Values.Find(v => v.IsIdentity);
             if (bSucceeded && identity != null)
-                identity.Value = identity.FromDb(CreateCommand(dbTransaction, "SELECT last_insert_rowid()", identity).ExecuteScalar());
+                identity.Value = identity.FromDb(DbObjectFactory.CreateCommand("SELECT last_insert_rowid()", dbTransaction).ExecuteScalar());
             return bSucceeded;
         }
 
@@ -130,11 +130,6 @@ namespace Concevis.Data.Common
         private string WhereKey(int nFirstParameter)
         {
             return " WHERE " + string.Join(" AND ", DbKey.Values.Select((v, i) => Unqualified(v.Name) + " = @p" + (nFirstParameter + i)));
-        }
-
-        private DbCommand CreateCommand(DbTransaction dbTransaction, string sQuery, params CDbValue[] parameters)
-        {
-            return CreateCommand(dbTransaction, sQuery, (IEnumerable<CDbValue>)parameters);
         }
 
         private DbCommand CreateCommand(DbTransaction dbTransaction, string sQuery, IEnumerable<CDbValue> parameters)

@@ -6,7 +6,7 @@ namespace Concevis.Data.Common
 {
     public class CDbValue
     {
-        public CDbValue(string sName, Type valueType)
+        protected internal CDbValue(string sName, Type valueType)
         {
             Name = sName;
             ValueType = valueType;

@@ -27,8 +27,8 @@ namespace Concevis.Data.Common.Entities
             ValueType = valueType;
         }
 
-        public string Name { get; }
-        public eColumnType ColumnType { get; }
+        internal string Name { get; }
+        internal eColumnType ColumnType { get; }
         internal Type ValueType { get; }
     }
 
