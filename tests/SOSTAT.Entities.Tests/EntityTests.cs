@@ -107,7 +107,7 @@ namespace SOSTAT.Entities.Tests
 
                 Assert.Equal(new object[] { (long)DateTime.Now.Year, 0L, 2L, 1L },
                     Database.Rows(db, "SELECT jahr, anz_pflegefaelle_hh, b_wohneigentum, b_ber_skos_2005 FROM sh_dossier")[0]);
-                Assert.Equal(new object[] { 2L, 2L, 2L, 1L, 2L, 1L },
+                Assert.Equal(new object[] { 2L, 2L, 2L, 1L, 2L, 0L },
                     Database.Rows(db, "SELECT b_arbeit_unregelmaessig, b_ausb_abgebrochen, b_iv_eingliederung, b_kk_grundversicherung, "
                                       + "b_kk_zusatzversicherung, b_kk_praemienzuschuss FROM antragsteller")[0]);
                 Assert.Equal(2L, Database.Value(db, "SELECT b_separate_unterstuetzung FROM hh_person"));

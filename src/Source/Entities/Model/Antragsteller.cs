@@ -848,7 +848,7 @@ namespace SOSTAT.Entities.Model
 			IvEingliederung = 2; //fi_051, fi_369, fi_370, fi_507
 			KkGrundversicherung = 1; //fi_020, fi_342, fi_506, fi_617
 			KkZusatzversicherung = 2; //fi_021, fi_343
-			KkPraemienzuschuss = 1; //fi_202, fi_370, fi_442, fi_934, fi_935
+			KkPraemienzuschuss = 0; //fi_202, fi_370, fi_442, fi_934, fi_935
         }
         #region static construction
         /// <value>
