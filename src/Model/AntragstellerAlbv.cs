@@ -87,47 +87,47 @@ namespace SOSTAT.Entities.Model
             s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
             {
 new CDbColumnDescriptorInt32("b_plausiproblem", 
-	                       CDbColumnDescriptorBase.eColumnType.ProtectedAsObject)
+	                       CDbColumnDescriptorBase.eColumnType.eRequired)
         { 
         },
 new CDbColumnDescriptorDateTime("ins_dat", 
-	                       CDbColumnDescriptorBase.eColumnType.ProtectedAndValidation)
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
         { 
         },
 new CDbColumnDescriptorInt32("antragsteller_albv.sh_dossier_id", 
-	                       CDbColumnDescriptorBase.eColumnType.Key)
+	                       CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
         { 
         },
 new CDbColumnDescriptorInt32("antragsteller_albv.version", 
-	                       CDbColumnDescriptorBase.eColumnType.Key)
+	                       CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
         { 
         },
 new CDbColumnDescriptorInt32("antragsart_id", 
-	                       CDbColumnDescriptorBase.eColumnType.ProtectedAndValidation)
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
         { 
         },
 new CDbColumnDescriptorDouble("betrag_zugesprochen", 
-	                       CDbColumnDescriptorBase.eColumnType.ProtectedAndValidation)
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
         { 
         },
 new CDbColumnDescriptorDateTime("dat_erste_auszahlung", 
-	                       CDbColumnDescriptorBase.eColumnType.ProtectedAndValidation)
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
         { 
         },
 new CDbColumnDescriptorDouble("betrag_tot_auszahlungen", 
-	                       CDbColumnDescriptorBase.eColumnType.ProtectedAndValidation)
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
         { 
         },
 new CDbColumnDescriptorInt32("b_bezug_stichtag", 
-	                       CDbColumnDescriptorBase.eColumnType.ProtectedAndValidation)
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
         { 
         },
 new CDbColumnDescriptorDateTime("dat_letzte_zahlung", 
-	                       CDbColumnDescriptorBase.eColumnType.ProtectedAndValidation)
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
         { 
         },
 new CDbColumnDescriptorInt32("b_keine_leistung", 
-	                       CDbColumnDescriptorBase.eColumnType.ProtectedAndValidation)
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
         { 
         }
             };

@@ -72,35 +72,35 @@ namespace SOSTAT.Entities.Model
             s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
             {
 new CDbColumnDescriptorInt32("antragsteller_bedarf_ju.bedarfsart_id", 
-	                       CDbColumnDescriptorBase.eColumnType.Key)
+	                       CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
         { 
         },
 new CDbColumnDescriptorInt32("antragsteller_bedarf_ju.sh_dossier_id", 
-	                       CDbColumnDescriptorBase.eColumnType.Key)
+	                       CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
         { 
         },
 new CDbColumnDescriptorInt32("antragsteller_bedarf_ju.version", 
-	                       CDbColumnDescriptorBase.eColumnType.Key)
+	                       CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
         { 
         },
 new CDbColumnDescriptorInt32("massnahme_grund_id", 
-	                       CDbColumnDescriptorBase.eColumnType.ProtectedAndValidation)
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
         { 
         },
 new CDbColumnDescriptorInt32("b_plausiproblem", 
-	                       CDbColumnDescriptorBase.eColumnType.ProtectedAsObject)
+	                       CDbColumnDescriptorBase.eColumnType.eRequired)
         { 
         },
 new CDbColumnDescriptorDateTime("ins_dat", 
-	                       CDbColumnDescriptorBase.eColumnType.ProtectedAndValidation)
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
         { 
         },
 new CDbColumnDescriptorInt32("b_in_abklaerung", 
-	                       CDbColumnDescriptorBase.eColumnType.ProtectedAndValidation)
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
         { 
         },
 new CDbColumnDescriptorDouble("betrag", 
-	                       CDbColumnDescriptorBase.eColumnType.ProtectedAndValidation)
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
         { 
         }
             };

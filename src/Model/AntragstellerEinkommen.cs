@@ -71,31 +71,31 @@ namespace SOSTAT.Entities.Model
             s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
             {
 new CDbColumnDescriptorInt32("b_plausiproblem", 
-	                       CDbColumnDescriptorBase.eColumnType.ProtectedAsObject)
+	                       CDbColumnDescriptorBase.eColumnType.eRequired)
         { 
         },
 new CDbColumnDescriptorDateTime("ins_dat", 
-	                       CDbColumnDescriptorBase.eColumnType.ProtectedAndValidation)
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
         { 
         },
 new CDbColumnDescriptorInt32("antragsteller_einkommen.einkommensart_id", 
-	                       CDbColumnDescriptorBase.eColumnType.Key)
+	                       CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
         { 
         },
 new CDbColumnDescriptorInt32("antragsteller_einkommen.sh_dossier_id", 
-	                       CDbColumnDescriptorBase.eColumnType.Key)
+	                       CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
         { 
         },
 new CDbColumnDescriptorInt32("antragsteller_einkommen.version", 
-	                       CDbColumnDescriptorBase.eColumnType.Key)
+	                       CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
         { 
         },
 new CDbColumnDescriptorDouble("betrag", 
-	                       CDbColumnDescriptorBase.eColumnType.ProtectedAndValidation)
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
         { 
         },
 new CDbColumnDescriptorInt32("b_in_abklaerung", 
-	                       CDbColumnDescriptorBase.eColumnType.ProtectedAndValidation)
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
         { 
         }
             };

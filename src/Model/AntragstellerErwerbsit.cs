@@ -62,27 +62,27 @@ namespace SOSTAT.Entities.Model
             s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
             {
 new CDbColumnDescriptorInt32("antragsteller_erwerbsit.sh_dossier_id", 
-	                       CDbColumnDescriptorBase.eColumnType.Key)
+	                       CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
         { 
         },
 new CDbColumnDescriptorInt32("antragsteller_erwerbsit.version", 
-	                       CDbColumnDescriptorBase.eColumnType.Key)
+	                       CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
         { 
         },
 new CDbColumnDescriptorInt32("b_plausiproblem", 
-	                       CDbColumnDescriptorBase.eColumnType.ProtectedAsObject)
+	                       CDbColumnDescriptorBase.eColumnType.eRequired)
         { 
         },
 new CDbColumnDescriptorDateTime("ins_dat", 
-	                       CDbColumnDescriptorBase.eColumnType.ProtectedAndValidation)
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
         { 
         },
 new CDbColumnDescriptorInt32("erwerbsituation_id", 
-	                       CDbColumnDescriptorBase.eColumnType.ProtectedAndValidation)
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
         { 
         },
 new CDbColumnDescriptorInt32("antragsteller_erwerbsit.indx", 
-	                       CDbColumnDescriptorBase.eColumnType.Key)
+	                       CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
         { 
         }
             };

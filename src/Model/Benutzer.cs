@@ -15,13 +15,13 @@ namespace SOSTAT.Entities.Model
 
     protected static CDbColumnDescriptorBase[] s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
       {
-        new CDbColumnDescriptorInt32("benutzer_nr", CDbColumnDescriptorBase.eColumnType.COMBIKEY)
-        , new CDbColumnDescriptorString("benutzer_bez", CDbColumnDescriptorBase.eColumnType.PCNULL, 0, 64)
-        , new CDbColumnDescriptorString("pwd", CDbColumnDescriptorBase.eColumnType.PCNULL, 0, 128)
-        , new CDbColumnDescriptorString("nachname", CDbColumnDescriptorBase.eColumnType.PCNULL, 0, 128)
-        , new CDbColumnDescriptorString("vorname", CDbColumnDescriptorBase.eColumnType.PCNULL, 0, 64)
-        , new CDbColumnDescriptorString("tel", CDbColumnDescriptorBase.eColumnType.PCNULL, 0, 64)
-        , new CDbColumnDescriptorString("email", CDbColumnDescriptorBase.eColumnType.PCNULL, 0, 128)
+        new CDbColumnDescriptorInt32("benutzer_nr", CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
+        , new CDbColumnDescriptorString("benutzer_bez", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 64)
+        , new CDbColumnDescriptorString("pwd", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 128)
+        , new CDbColumnDescriptorString("nachname", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 128)
+        , new CDbColumnDescriptorString("vorname", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 64)
+        , new CDbColumnDescriptorString("tel", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 64)
+        , new CDbColumnDescriptorString("email", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 128)
       };
     #endregion
 

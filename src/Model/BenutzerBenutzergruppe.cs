@@ -12,9 +12,9 @@ namespace SOSTAT.Entities.Model
 
     protected static CDbColumnDescriptorBase[] s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
       {
-        new CDbColumnDescriptorInt32("benutzer_benutzergruppe.gruppen_nr", CDbColumnDescriptorBase.eColumnType.COMBIKEY)
-        , new CDbColumnDescriptorInt32("benutzer_benutzergruppe.benutzer_nr", CDbColumnDescriptorBase.eColumnType.COMBIKEY)
-        , new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.VALUE)
+        new CDbColumnDescriptorInt32("benutzer_benutzergruppe.gruppen_nr", CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
+        , new CDbColumnDescriptorInt32("benutzer_benutzergruppe.benutzer_nr", CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
+        , new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.eRequired)
       };
     #endregion
 

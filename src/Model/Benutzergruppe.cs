@@ -13,8 +13,8 @@ namespace SOSTAT.Entities.Model
 
     protected static CDbColumnDescriptorBase[] s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
       {
-        new CDbColumnDescriptorInt32("gruppen_nr", CDbColumnDescriptorBase.eColumnType.COMBIKEY)
-        , new CDbColumnDescriptorString("gruppen_bez", CDbColumnDescriptorBase.eColumnType.VALUE, 0, 30)
+        new CDbColumnDescriptorInt32("gruppen_nr", CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
+        , new CDbColumnDescriptorString("gruppen_bez", CDbColumnDescriptorBase.eColumnType.eRequired, 0, 30)
       };
     #endregion
 

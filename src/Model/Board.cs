@@ -13,15 +13,15 @@ namespace SOSTAT.Entities.Model
 
     protected static CDbColumnDescriptorBase[] s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
       {
-        new CDbColumnDescriptorInt32("board_id", CDbColumnDescriptorBase.eColumnType.KEY)
-        , new CDbColumnDescriptorString("export_id", CDbColumnDescriptorBase.eColumnType.VALUE, 0, 24)
-        , new CDbColumnDescriptorDateTime("export_date_time", CDbColumnDescriptorBase.eColumnType.VALUE)
-        , new CDbColumnDescriptorDateTime("erhebungsperiode", CDbColumnDescriptorBase.eColumnType.VALUE)
-        , new CDbColumnDescriptorString("dateiname", CDbColumnDescriptorBase.eColumnType.PCNULL, 0, 64)
-        , new CDbColumnDescriptorString("plausiversion", CDbColumnDescriptorBase.eColumnType.VALUE, 0, 64)
-        , new CDbColumnDescriptorInt32("board_art_id", CDbColumnDescriptorBase.eColumnType.PCNULL)
-        , new CDbColumnDescriptorInt32("board_status_id", CDbColumnDescriptorBase.eColumnType.PCNULL)
-        , new CDbColumnDescriptorString("rueckmeldung", CDbColumnDescriptorBase.eColumnType.PCNULL, 0, 2048)
+        new CDbColumnDescriptorInt32("board_id", CDbColumnDescriptorBase.eColumnType.eIdentityKey)
+        , new CDbColumnDescriptorString("export_id", CDbColumnDescriptorBase.eColumnType.eRequired, 0, 24)
+        , new CDbColumnDescriptorDateTime("export_date_time", CDbColumnDescriptorBase.eColumnType.eRequired)
+        , new CDbColumnDescriptorDateTime("erhebungsperiode", CDbColumnDescriptorBase.eColumnType.eRequired)
+        , new CDbColumnDescriptorString("dateiname", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 64)
+        , new CDbColumnDescriptorString("plausiversion", CDbColumnDescriptorBase.eColumnType.eRequired, 0, 64)
+        , new CDbColumnDescriptorInt32("board_art_id", CDbColumnDescriptorBase.eColumnType.eNotRequired)
+        , new CDbColumnDescriptorInt32("board_status_id", CDbColumnDescriptorBase.eColumnType.eNotRequired)
+        , new CDbColumnDescriptorString("rueckmeldung", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 2048)
       };
     #endregion
 

@@ -13,9 +13,9 @@ namespace SOSTAT.Entities.Model
 
     protected static CDbColumnDescriptorBase[] s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
       {
-        new CDbColumnDescriptorInt32("board_id", CDbColumnDescriptorBase.eColumnType.COMBIKEY)
-        , new CDbColumnDescriptorInt32("version", CDbColumnDescriptorBase.eColumnType.COMBIKEY)
-        , new CDbColumnDescriptorInt32("sh_dossier_id", CDbColumnDescriptorBase.eColumnType.COMBIKEY)
+        new CDbColumnDescriptorInt32("board_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
+        , new CDbColumnDescriptorInt32("version", CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
+        , new CDbColumnDescriptorInt32("sh_dossier_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
       };
     #endregion
 

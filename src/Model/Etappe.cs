@@ -13,10 +13,10 @@ namespace SOSTAT.Entities.Model
 
     protected static CDbColumnDescriptorBase[] s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
       {
-        new CDbColumnDescriptorInt32("board_id", CDbColumnDescriptorBase.eColumnType.COMBIKEY)
-        , new CDbColumnDescriptorInt32("phase_nr", CDbColumnDescriptorBase.eColumnType.COMBIKEY)
-        , new CDbColumnDescriptorInt32("etappe_nr", CDbColumnDescriptorBase.eColumnType.COMBIKEY)
-        , new CDbColumnDescriptorInt32("etappe_status", CDbColumnDescriptorBase.eColumnType.VALUE)
+        new CDbColumnDescriptorInt32("board_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
+        , new CDbColumnDescriptorInt32("phase_nr", CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
+        , new CDbColumnDescriptorInt32("etappe_nr", CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
+        , new CDbColumnDescriptorInt32("etappe_status", CDbColumnDescriptorBase.eColumnType.eRequired)
       };
     #endregion
 

@@ -13,11 +13,11 @@ namespace SOSTAT.Entities.Model
 
     protected static CDbColumnDescriptorBase[] s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
       {
-        new CDbColumnDescriptorInt32("mds_synchronisation_id", CDbColumnDescriptorBase.eColumnType.COMBIKEY)
-        , new CDbColumnDescriptorString("collection_code", CDbColumnDescriptorBase.eColumnType.VALUE, 0, 128)
-        , new CDbColumnDescriptorString("collection_name", CDbColumnDescriptorBase.eColumnType.VALUE, 0, 128)
-        , new CDbColumnDescriptorString("last_update", CDbColumnDescriptorBase.eColumnType.VALUE, 0, 20)
-        , new CDbColumnDescriptorInt32("estimated_size", CDbColumnDescriptorBase.eColumnType.VALUE)
+        new CDbColumnDescriptorInt32("mds_synchronisation_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
+        , new CDbColumnDescriptorString("collection_code", CDbColumnDescriptorBase.eColumnType.eRequired, 0, 128)
+        , new CDbColumnDescriptorString("collection_name", CDbColumnDescriptorBase.eColumnType.eRequired, 0, 128)
+        , new CDbColumnDescriptorString("last_update", CDbColumnDescriptorBase.eColumnType.eRequired, 0, 20)
+        , new CDbColumnDescriptorInt32("estimated_size", CDbColumnDescriptorBase.eColumnType.eRequired)
       };
     #endregion
 

@@ -74,9 +74,9 @@ namespace SOSTAT.Entities.Model
             s_sKeyName = "recht_benutzergruppe.recht_id";
             s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
             {
-                new CDbColumnDescriptorInt32("recht_benutzergruppe.recht_id", CDbColumnDescriptorBase.eColumnType.Regular),
-                new CDbColumnDescriptorInt32("recht_benutzergruppe.gruppen_nr", CDbColumnDescriptorBase.eColumnType.Regular),
-                new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.Regular_NotNull),
+                new CDbColumnDescriptorInt32("recht_benutzergruppe.recht_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey),
+                new CDbColumnDescriptorInt32("recht_benutzergruppe.gruppen_nr", CDbColumnDescriptorBase.eColumnType.ePrimaryKey),
+                new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.eRequired),
             };
         }
     }
@@ -175,13 +175,13 @@ namespace SOSTAT.Entities.Model
             s_sKeyName = "sh_ausgabe.ausgabeart_id";
             s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
             {
-                new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.NoUpdate_NotNull),
-                new CDbColumnDescriptorInt32("sh_ausgabe.ausgabeart_id", CDbColumnDescriptorBase.eColumnType.Regular),
-                new CDbColumnDescriptorInt32("sh_ausgabe.sh_dossier_id", CDbColumnDescriptorBase.eColumnType.Regular),
-                new CDbColumnDescriptorInt32("sh_ausgabe.version", CDbColumnDescriptorBase.eColumnType.Regular),
-                new CDbColumnDescriptorDouble("betrag", CDbColumnDescriptorBase.eColumnType.NoUpdate_NotNull),
-                new CDbColumnDescriptorInt32("b_in_abklaerung", CDbColumnDescriptorBase.eColumnType.NoUpdate_NotNull),
-                new CDbColumnDescriptorInt32("b_plausiproblem", CDbColumnDescriptorBase.eColumnType.NoUpdate_NotNull),
+                new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.eNotRequired),
+                new CDbColumnDescriptorInt32("sh_ausgabe.ausgabeart_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey),
+                new CDbColumnDescriptorInt32("sh_ausgabe.sh_dossier_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey),
+                new CDbColumnDescriptorInt32("sh_ausgabe.version", CDbColumnDescriptorBase.eColumnType.ePrimaryKey),
+                new CDbColumnDescriptorDouble("betrag", CDbColumnDescriptorBase.eColumnType.eNotRequired),
+                new CDbColumnDescriptorInt32("b_in_abklaerung", CDbColumnDescriptorBase.eColumnType.eNotRequired),
+                new CDbColumnDescriptorInt32("b_plausiproblem", CDbColumnDescriptorBase.eColumnType.eNotRequired),
             };
         }
     }
@@ -276,12 +276,12 @@ namespace SOSTAT.Entities.Model
             s_sKeyName = "sh_bedarf.bedarfsart_id";
             s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
             {
-                new CDbColumnDescriptorInt32("sh_bedarf.bedarfsart_id", CDbColumnDescriptorBase.eColumnType.Regular),
-                new CDbColumnDescriptorInt32("sh_bedarf.sh_dossier_id", CDbColumnDescriptorBase.eColumnType.Regular),
-                new CDbColumnDescriptorInt32("sh_bedarf.version", CDbColumnDescriptorBase.eColumnType.Regular),
-                new CDbColumnDescriptorInt32("b_plausiproblem", CDbColumnDescriptorBase.eColumnType.Regular_NotNull),
-                new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.NoUpdate_NotNull),
-                new CDbColumnDescriptorDouble("betrag", CDbColumnDescriptorBase.eColumnType.NoUpdate_NotNull),
+                new CDbColumnDescriptorInt32("sh_bedarf.bedarfsart_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey),
+                new CDbColumnDescriptorInt32("sh_bedarf.sh_dossier_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey),
+                new CDbColumnDescriptorInt32("sh_bedarf.version", CDbColumnDescriptorBase.eColumnType.ePrimaryKey),
+                new CDbColumnDescriptorInt32("b_plausiproblem", CDbColumnDescriptorBase.eColumnType.eRequired),
+                new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.eNotRequired),
+                new CDbColumnDescriptorDouble("betrag", CDbColumnDescriptorBase.eColumnType.eNotRequired),
             };
         }
     }

@@ -173,19 +173,19 @@ namespace SOSTAT.Entities.Model
             s_sTableName = "termin";
             s_sKeyName = "termin.termin_id";
 
-            var tmp0 = new CDbColumnDescriptorInt32("termin_id", 0);
-            var tmp1 = new CDbColumnDescriptorInt32("b_gelesen", (CDbColumnDescriptorBase.eColumnType) 2);
-            var tmp2 = new CDbColumnDescriptorInt32("b_plausiproblem", (CDbColumnDescriptorBase.eColumnType) 2);
-            var tmp3 = new CDbColumnDescriptorDateTime("ins_dat", (CDbColumnDescriptorBase.eColumnType) 2);
-            var tmp4 = new CDbColumnDescriptorString("betreff", (CDbColumnDescriptorBase.eColumnType) 3, 0, 128, null);
-            var tmp5 = new CDbColumnDescriptorDateTime("dat_faelligkeit", (CDbColumnDescriptorBase.eColumnType) 3);
-            var tmp6 = new CDbColumnDescriptorDateTime("dat_erinnerung", (CDbColumnDescriptorBase.eColumnType) 3);
-            var tmp7 = new CDbColumnDescriptorInt32("pendenztyp_id", (CDbColumnDescriptorBase.eColumnType) 2);
-            var tmp8 = new CDbColumnDescriptorInt32("terminprioritaet_id", (CDbColumnDescriptorBase.eColumnType) 2);
-            var tmp9 = new CDbColumnDescriptorInt32("terminstatus_id", (CDbColumnDescriptorBase.eColumnType) 2);
-            var tmp10 = new CDbColumnDescriptorString("kommentar", (CDbColumnDescriptorBase.eColumnType) 3, 0, 255, null);
-            var tmp11 = new CDbColumnDescriptorInt32("ins_usr", (CDbColumnDescriptorBase.eColumnType) 3);
-            var tmp12 = new CDbColumnDescriptorInt32("mut_usr", (CDbColumnDescriptorBase.eColumnType) 3);
+            var tmp0 = new CDbColumnDescriptorInt32("termin_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey);
+            var tmp1 = new CDbColumnDescriptorInt32("b_gelesen", CDbColumnDescriptorBase.eColumnType.eRequired);
+            var tmp2 = new CDbColumnDescriptorInt32("b_plausiproblem", CDbColumnDescriptorBase.eColumnType.eRequired);
+            var tmp3 = new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.eRequired);
+            var tmp4 = new CDbColumnDescriptorString("betreff", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 128, null);
+            var tmp5 = new CDbColumnDescriptorDateTime("dat_faelligkeit", CDbColumnDescriptorBase.eColumnType.eNotRequired);
+            var tmp6 = new CDbColumnDescriptorDateTime("dat_erinnerung", CDbColumnDescriptorBase.eColumnType.eNotRequired);
+            var tmp7 = new CDbColumnDescriptorInt32("pendenztyp_id", CDbColumnDescriptorBase.eColumnType.eRequired);
+            var tmp8 = new CDbColumnDescriptorInt32("terminprioritaet_id", CDbColumnDescriptorBase.eColumnType.eRequired);
+            var tmp9 = new CDbColumnDescriptorInt32("terminstatus_id", CDbColumnDescriptorBase.eColumnType.eRequired);
+            var tmp10 = new CDbColumnDescriptorString("kommentar", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 255, null);
+            var tmp11 = new CDbColumnDescriptorInt32("ins_usr", CDbColumnDescriptorBase.eColumnType.eNotRequired);
+            var tmp12 = new CDbColumnDescriptorInt32("mut_usr", CDbColumnDescriptorBase.eColumnType.eNotRequired);
             s_dbColumnDescriptors = new CDbColumnDescriptorBase[13]
             {
                 tmp0,

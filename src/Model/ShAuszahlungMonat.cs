@@ -13,12 +13,12 @@ namespace SOSTAT.Entities.Model
 
     protected static CDbColumnDescriptorBase[] s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
       {
-        new CDbColumnDescriptorInt32("sh_auszahlung_monat.monat_id", CDbColumnDescriptorBase.eColumnType.COMBIKEY)
-        , new CDbColumnDescriptorInt32("sh_auszahlung_monat.sh_dossier_id", CDbColumnDescriptorBase.eColumnType.COMBIKEY)
-        , new CDbColumnDescriptorInt32("sh_auszahlung_monat.version", CDbColumnDescriptorBase.eColumnType.COMBIKEY)
-        , new CDbColumnDescriptorInt32("b_plausiproblem", CDbColumnDescriptorBase.eColumnType.VALUE)
-        , new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.PCNULL)
-        , new CDbColumnDescriptorDouble("betrag", CDbColumnDescriptorBase.eColumnType.PCNULL)
+        new CDbColumnDescriptorInt32("sh_auszahlung_monat.monat_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
+        , new CDbColumnDescriptorInt32("sh_auszahlung_monat.sh_dossier_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
+        , new CDbColumnDescriptorInt32("sh_auszahlung_monat.version", CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
+        , new CDbColumnDescriptorInt32("b_plausiproblem", CDbColumnDescriptorBase.eColumnType.eRequired)
+        , new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.eNotRequired)
+        , new CDbColumnDescriptorDouble("betrag", CDbColumnDescriptorBase.eColumnType.eNotRequired)
       };
     #endregion
 

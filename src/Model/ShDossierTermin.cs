@@ -18,7 +18,7 @@ namespace SOSTAT.Entities.Model
 		    new CDbColumnDescriptorInt32("sh_dossier_termin.termin_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey, 
 			    null, null, null
 			),
-		    new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.eNormal, 
+		    new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.eNotRequired, 
 			    null, null, null
 			),
 

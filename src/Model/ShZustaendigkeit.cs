@@ -18,19 +18,19 @@ namespace SOSTAT.Entities.Model
 		    new CDbColumnDescriptorInt32("sh_zustaendigkeit.sh_leistungstyp_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey, 
 			    null, null, null
 			),
-		    new CDbColumnDescriptorInt32("b_plausiproblem", CDbColumnDescriptorBase.eColumnType.eNormal, 
+		    new CDbColumnDescriptorInt32("b_plausiproblem", CDbColumnDescriptorBase.eColumnType.eNotRequired, 
 			    null, null, null
 			),
-		    new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.eNormal, 
+		    new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.eNotRequired, 
 			    null, null, null
 			),
-		    new CDbColumnDescriptorDateTime("mut_dat", CDbColumnDescriptorBase.eColumnType.eNormal, 
+		    new CDbColumnDescriptorDateTime("mut_dat", CDbColumnDescriptorBase.eColumnType.eNotRequired, 
 			    null, null, null
 			),
-		    new CDbColumnDescriptorInt32("mut_usr", CDbColumnDescriptorBase.eColumnType.eNormal, 
+		    new CDbColumnDescriptorInt32("mut_usr", CDbColumnDescriptorBase.eColumnType.eNotRequired, 
 			    null, null, null
 			),
-		    new CDbColumnDescriptorInt32("kontaktperson_id", CDbColumnDescriptorBase.eColumnType.eNormal, 
+		    new CDbColumnDescriptorInt32("kontaktperson_id", CDbColumnDescriptorBase.eColumnType.eNotRequired, 
 			    null, null, null
 			),
 

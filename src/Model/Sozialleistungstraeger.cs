@@ -12,52 +12,52 @@ namespace SOSTAT.Entities.Model
 		    new CDbColumnDescriptorInt32("sozialleistungstraeger.sozialleistungstraeger_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey, 
 			    null, null, null
 			),
-		    new CDbColumnDescriptorInt32("b_aktiv", CDbColumnDescriptorBase.eColumnType.eMandatory, 
+		    new CDbColumnDescriptorInt32("b_aktiv", CDbColumnDescriptorBase.eColumnType.eRequired, 
 			    null, null, null
 			),
-		    new CDbColumnDescriptorInt32("b_plausiproblem", CDbColumnDescriptorBase.eColumnType.eMandatory, 
+		    new CDbColumnDescriptorInt32("b_plausiproblem", CDbColumnDescriptorBase.eColumnType.eRequired, 
 			    null, null, null
 			),
-		    new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.eNormal, 
+		    new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.eNotRequired, 
 			    null, null, null
 			),
-		    new CDbColumnDescriptorDateTime("mut_dat", CDbColumnDescriptorBase.eColumnType.eNormal, 
+		    new CDbColumnDescriptorDateTime("mut_dat", CDbColumnDescriptorBase.eColumnType.eNotRequired, 
 			    null, null, null
 			),
-		    new CDbColumnDescriptorInt32("mut_usr", CDbColumnDescriptorBase.eColumnType.eNormal, 
+		    new CDbColumnDescriptorInt32("mut_usr", CDbColumnDescriptorBase.eColumnType.eNotRequired, 
 			    null, null, null
 			),
-		    new CDbColumnDescriptorDateTime("gueltig_ab_datum", CDbColumnDescriptorBase.eColumnType.eNormal, 
+		    new CDbColumnDescriptorDateTime("gueltig_ab_datum", CDbColumnDescriptorBase.eColumnType.eNotRequired, 
 			    null, null, null
 			),
-		    new CDbColumnDescriptorString("gueltig_ab_version", CDbColumnDescriptorBase.eColumnType.eNormal, 
+		    new CDbColumnDescriptorString("gueltig_ab_version", CDbColumnDescriptorBase.eColumnType.eNotRequired, 
 			    0, 20, null
 			),
-		    new CDbColumnDescriptorInt32("kanton_id", CDbColumnDescriptorBase.eColumnType.eNormal, 
+		    new CDbColumnDescriptorInt32("kanton_id", CDbColumnDescriptorBase.eColumnType.eNotRequired, 
 			    null, null, null
 			),
-		    new CDbColumnDescriptorInt32("sprache_id", CDbColumnDescriptorBase.eColumnType.eNormal, 
+		    new CDbColumnDescriptorInt32("sprache_id", CDbColumnDescriptorBase.eColumnType.eNotRequired, 
 			    null, null, null
 			),
-		    new CDbColumnDescriptorInt32("kontaktperson_id", CDbColumnDescriptorBase.eColumnType.eNormal, 
+		    new CDbColumnDescriptorInt32("kontaktperson_id", CDbColumnDescriptorBase.eColumnType.eNotRequired, 
 			    null, null, null
 			),
-		    new CDbColumnDescriptorString("name1", CDbColumnDescriptorBase.eColumnType.eNormal, 
+		    new CDbColumnDescriptorString("name1", CDbColumnDescriptorBase.eColumnType.eNotRequired, 
 			    0, 255, null
 			),
-		    new CDbColumnDescriptorString("name2", CDbColumnDescriptorBase.eColumnType.eNormal, 
+		    new CDbColumnDescriptorString("name2", CDbColumnDescriptorBase.eColumnType.eNotRequired, 
 			    0, 255, null
 			),
-		    new CDbColumnDescriptorString("name3", CDbColumnDescriptorBase.eColumnType.eNormal, 
+		    new CDbColumnDescriptorString("name3", CDbColumnDescriptorBase.eColumnType.eNotRequired, 
 			    0, 255, null
 			),
-		    new CDbColumnDescriptorString("kommentar", CDbColumnDescriptorBase.eColumnType.eNormal, 
+		    new CDbColumnDescriptorString("kommentar", CDbColumnDescriptorBase.eColumnType.eNotRequired, 
 			    0, 255, null
 			),
-		    new CDbColumnDescriptorDateTime("dat_von", CDbColumnDescriptorBase.eColumnType.eNormal, 
+		    new CDbColumnDescriptorDateTime("dat_von", CDbColumnDescriptorBase.eColumnType.eNotRequired, 
 			    null, null, null
 			),
-		    new CDbColumnDescriptorDateTime("dat_bis", CDbColumnDescriptorBase.eColumnType.eNormal, 
+		    new CDbColumnDescriptorDateTime("dat_bis", CDbColumnDescriptorBase.eColumnType.eNotRequired, 
 			    null, null, null
 			),
 

@@ -18,18 +18,18 @@ namespace SOSTAT.Entities.Model
             s_sKeyName = "ue_person_albv.sh_dossier_id";
 
             s_dbColumnDescriptors = new CDbColumnDescriptorBase[] {
-                new CDbColumnDescriptorInt32("b_plausiproblem", CDbColumnDescriptorBase.eColumnType.TableMember, null, null),
-			    new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.TableMemberNullable, null, null),
-                new CDbColumnDescriptorInt32("ue_person_albv.sh_dossier_id", CDbColumnDescriptorBase.eColumnType.TablePrimaryKey, null, null),
-			    new CDbColumnDescriptorInt32("ue_person_albv.ue_person_id", CDbColumnDescriptorBase.eColumnType.TablePrimaryKey, null, null),
-                new CDbColumnDescriptorInt32("ue_person_albv.version", CDbColumnDescriptorBase.eColumnType.TablePrimaryKey, null, null),
-			    new CDbColumnDescriptorInt32("antragsart_id", CDbColumnDescriptorBase.eColumnType.TableMemberNullable, null, null),
-			    new CDbColumnDescriptorDouble("betrag_zugesprochen", CDbColumnDescriptorBase.eColumnType.TableMemberNullable, null, null),
-			    new CDbColumnDescriptorDateTime("dat_erste_auszahlung", CDbColumnDescriptorBase.eColumnType.TableMemberNullable, null, null),
-			    new CDbColumnDescriptorDouble("betrag_tot_auszahlungen", CDbColumnDescriptorBase.eColumnType.TableMemberNullable, null, null),
-			    new CDbColumnDescriptorInt32("b_bezug_stichtag", CDbColumnDescriptorBase.eColumnType.TableMemberNullable, null, null),
-			    new CDbColumnDescriptorDateTime("dat_letzte_zahlung", CDbColumnDescriptorBase.eColumnType.TableMemberNullable, null, null),
-			    new CDbColumnDescriptorInt32("b_keine_leistung", CDbColumnDescriptorBase.eColumnType.TableMemberNullable, null, null)
+                new CDbColumnDescriptorInt32("b_plausiproblem", CDbColumnDescriptorBase.eColumnType.eRequired, null, null),
+			    new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.eNotRequired, null, null),
+                new CDbColumnDescriptorInt32("ue_person_albv.sh_dossier_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey, null, null),
+			    new CDbColumnDescriptorInt32("ue_person_albv.ue_person_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey, null, null),
+                new CDbColumnDescriptorInt32("ue_person_albv.version", CDbColumnDescriptorBase.eColumnType.ePrimaryKey, null, null),
+			    new CDbColumnDescriptorInt32("antragsart_id", CDbColumnDescriptorBase.eColumnType.eNotRequired, null, null),
+			    new CDbColumnDescriptorDouble("betrag_zugesprochen", CDbColumnDescriptorBase.eColumnType.eNotRequired, null, null),
+			    new CDbColumnDescriptorDateTime("dat_erste_auszahlung", CDbColumnDescriptorBase.eColumnType.eNotRequired, null, null),
+			    new CDbColumnDescriptorDouble("betrag_tot_auszahlungen", CDbColumnDescriptorBase.eColumnType.eNotRequired, null, null),
+			    new CDbColumnDescriptorInt32("b_bezug_stichtag", CDbColumnDescriptorBase.eColumnType.eNotRequired, null, null),
+			    new CDbColumnDescriptorDateTime("dat_letzte_zahlung", CDbColumnDescriptorBase.eColumnType.eNotRequired, null, null),
+			    new CDbColumnDescriptorInt32("b_keine_leistung", CDbColumnDescriptorBase.eColumnType.eNotRequired, null, null)
 			};
         }
         #endregion

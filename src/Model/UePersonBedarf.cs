@@ -18,15 +18,15 @@ namespace SOSTAT.Entities.Model
             s_sKeyName = "ue_person_bedarf.bedarfsart_id";
 
             s_dbColumnDescriptors = new CDbColumnDescriptorBase[] {
-                new CDbColumnDescriptorInt32("ue_person_bedarf.ue_person_id", CDbColumnDescriptorBase.eColumnType.TablePrimaryKey, null, null),
-			    new CDbColumnDescriptorInt32("ue_person_bedarf.bedarfsart_id", CDbColumnDescriptorBase.eColumnType.TablePrimaryKey, null, null),
-			    new CDbColumnDescriptorInt32("ue_person_bedarf.sh_dossier_id", CDbColumnDescriptorBase.eColumnType.TablePrimaryKey, null, null),
-			    new CDbColumnDescriptorInt32("ue_person_bedarf.version", CDbColumnDescriptorBase.eColumnType.TablePrimaryKey, null, null),
-			    new CDbColumnDescriptorInt32("b_plausiproblem", CDbColumnDescriptorBase.eColumnType.TableMember, null, null),
-			    new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.TableMemberNullable, null, null),
-			    new CDbColumnDescriptorInt32("massnahme_grund_id", CDbColumnDescriptorBase.eColumnType.TableMemberNullable, null, null),
-			    new CDbColumnDescriptorInt32("b_in_abklaerung", CDbColumnDescriptorBase.eColumnType.TableMemberNullable, null, null),
-			    new CDbColumnDescriptorDouble("betrag", CDbColumnDescriptorBase.eColumnType.TableMemberNullable, null, null)
+                new CDbColumnDescriptorInt32("ue_person_bedarf.ue_person_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey, null, null),
+			    new CDbColumnDescriptorInt32("ue_person_bedarf.bedarfsart_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey, null, null),
+			    new CDbColumnDescriptorInt32("ue_person_bedarf.sh_dossier_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey, null, null),
+			    new CDbColumnDescriptorInt32("ue_person_bedarf.version", CDbColumnDescriptorBase.eColumnType.ePrimaryKey, null, null),
+			    new CDbColumnDescriptorInt32("b_plausiproblem", CDbColumnDescriptorBase.eColumnType.eRequired, null, null),
+			    new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.eNotRequired, null, null),
+			    new CDbColumnDescriptorInt32("massnahme_grund_id", CDbColumnDescriptorBase.eColumnType.eNotRequired, null, null),
+			    new CDbColumnDescriptorInt32("b_in_abklaerung", CDbColumnDescriptorBase.eColumnType.eNotRequired, null, null),
+			    new CDbColumnDescriptorDouble("betrag", CDbColumnDescriptorBase.eColumnType.eNotRequired, null, null)
 			};
         }
         #endregion

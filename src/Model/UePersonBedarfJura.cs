@@ -134,15 +134,15 @@ namespace SOSTAT.Entities.Model
 
             s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
             {
-				new CDbColumnDescriptorInt32("ue_person_bedarf_ju.ue_person_id",  CDbColumnDescriptorBase.eColumnType.FULL, null, null, null),
-				new CDbColumnDescriptorInt32("ue_person_bedarf_ju.bedarfsart_id",  CDbColumnDescriptorBase.eColumnType.FULL, null, null, null),
-				new CDbColumnDescriptorInt32("ue_person_bedarf_ju.sh_dossier_id",  CDbColumnDescriptorBase.eColumnType.FULL, null, null, null),
-				new CDbColumnDescriptorInt32("ue_person_bedarf_ju.version",  CDbColumnDescriptorBase.eColumnType.FULL, null, null, null),
-				new CDbColumnDescriptorInt32("b_plausiproblem",  CDbColumnDescriptorBase.eColumnType.MINIMUM, null, null, null),
-				new CDbColumnDescriptorDateTime("ins_dat",  CDbColumnDescriptorBase.eColumnType.COMPACT, null, null, null),
-				new CDbColumnDescriptorInt32("massnahme_grund_id",  CDbColumnDescriptorBase.eColumnType.COMPACT, null, null, null),
-				new CDbColumnDescriptorInt32("b_in_abklaerung",  CDbColumnDescriptorBase.eColumnType.COMPACT, null, null, null),
-				new CDbColumnDescriptorDouble("betrag",  CDbColumnDescriptorBase.eColumnType.COMPACT, null, null, null)
+				new CDbColumnDescriptorInt32("ue_person_bedarf_ju.ue_person_id",  CDbColumnDescriptorBase.eColumnType.ePrimaryKey, null, null, null),
+				new CDbColumnDescriptorInt32("ue_person_bedarf_ju.bedarfsart_id",  CDbColumnDescriptorBase.eColumnType.ePrimaryKey, null, null, null),
+				new CDbColumnDescriptorInt32("ue_person_bedarf_ju.sh_dossier_id",  CDbColumnDescriptorBase.eColumnType.ePrimaryKey, null, null, null),
+				new CDbColumnDescriptorInt32("ue_person_bedarf_ju.version",  CDbColumnDescriptorBase.eColumnType.ePrimaryKey, null, null, null),
+				new CDbColumnDescriptorInt32("b_plausiproblem",  CDbColumnDescriptorBase.eColumnType.eRequired, null, null, null),
+				new CDbColumnDescriptorDateTime("ins_dat",  CDbColumnDescriptorBase.eColumnType.eNotRequired, null, null, null),
+				new CDbColumnDescriptorInt32("massnahme_grund_id",  CDbColumnDescriptorBase.eColumnType.eNotRequired, null, null, null),
+				new CDbColumnDescriptorInt32("b_in_abklaerung",  CDbColumnDescriptorBase.eColumnType.eNotRequired, null, null, null),
+				new CDbColumnDescriptorDouble("betrag",  CDbColumnDescriptorBase.eColumnType.eNotRequired, null, null, null)
             };
         }
     }

@@ -126,13 +126,13 @@ namespace SOSTAT.Entities.Model
 
             s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
             {
-				new CDbColumnDescriptorInt32("ue_person_erwerbsit.sh_dossier_id",  CDbColumnDescriptorBase.eColumnType.FULL, null, null, null),
-				new CDbColumnDescriptorInt32("ue_person_erwerbsit.version",  CDbColumnDescriptorBase.eColumnType.FULL, null, null, null),
-				new CDbColumnDescriptorInt32("b_plausiproblem",  CDbColumnDescriptorBase.eColumnType.MINIMUM, null, null, null),
-				new CDbColumnDescriptorDateTime("ins_dat",  CDbColumnDescriptorBase.eColumnType.COMPACT, null, null, null),
-				new CDbColumnDescriptorInt32("ue_person_erwerbsit.ue_person_id",  CDbColumnDescriptorBase.eColumnType.FULL, null, null, null),
-				new CDbColumnDescriptorInt32("erwerbsituation_id",  CDbColumnDescriptorBase.eColumnType.COMPACT, null, null, null),
-				new CDbColumnDescriptorInt32("ue_person_erwerbsit.indx",  CDbColumnDescriptorBase.eColumnType.FULL, null, null, null)
+				new CDbColumnDescriptorInt32("ue_person_erwerbsit.sh_dossier_id",  CDbColumnDescriptorBase.eColumnType.ePrimaryKey, null, null, null),
+				new CDbColumnDescriptorInt32("ue_person_erwerbsit.version",  CDbColumnDescriptorBase.eColumnType.ePrimaryKey, null, null, null),
+				new CDbColumnDescriptorInt32("b_plausiproblem",  CDbColumnDescriptorBase.eColumnType.eRequired, null, null, null),
+				new CDbColumnDescriptorDateTime("ins_dat",  CDbColumnDescriptorBase.eColumnType.eNotRequired, null, null, null),
+				new CDbColumnDescriptorInt32("ue_person_erwerbsit.ue_person_id",  CDbColumnDescriptorBase.eColumnType.ePrimaryKey, null, null, null),
+				new CDbColumnDescriptorInt32("erwerbsituation_id",  CDbColumnDescriptorBase.eColumnType.eNotRequired, null, null, null),
+				new CDbColumnDescriptorInt32("ue_person_erwerbsit.indx",  CDbColumnDescriptorBase.eColumnType.ePrimaryKey, null, null, null)
             };
         }
 

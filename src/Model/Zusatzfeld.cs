@@ -94,9 +94,9 @@ namespace SOSTAT.Entities.Model
 
             s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
             {
-				new CDbColumnDescriptorInt32("zusatzfeld_id",  CDbColumnDescriptorBase.eColumnType.MINIMUM, null, null, null),
-				new CDbColumnDescriptorInt32("zusatzfeldtyp_id",  CDbColumnDescriptorBase.eColumnType.MINIMUM, null, null, null),
-				new CDbColumnDescriptorString("bezeichnung",  CDbColumnDescriptorBase.eColumnType.COMPACT, 0, 128, null)
+				new CDbColumnDescriptorInt32("zusatzfeld_id",  CDbColumnDescriptorBase.eColumnType.eRequired, null, null, null),
+				new CDbColumnDescriptorInt32("zusatzfeldtyp_id",  CDbColumnDescriptorBase.eColumnType.eRequired, null, null, null),
+				new CDbColumnDescriptorString("bezeichnung",  CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 128, null)
             };
         }
     }

@@ -22,8 +22,8 @@ namespace Concevis.Data.Common
             foreach (CDbColumnDescriptorBase descriptor in dbColumnDescriptors)
             {
                 CDbValue dbValue = CDbValue.Create(descriptor.Name, descriptor.ValueType);
-                dbValue.IsIdentity = descriptor.ColumnType == CDbColumnDescriptorBase.eColumnType.KEY;
-                if ((int)descriptor.ColumnType <= 1 || SameName(descriptor.Name, sKeyName))
+                dbValue.IsIdentity = descriptor.ColumnType == CDbColumnDescriptorBase.eColumnType.eIdentityKey;
+                if (descriptor.ColumnType == CDbColumnDescriptorBase.eColumnType.ePrimaryKey || dbValue.IsIdentity || SameName(descriptor.Name, sKeyName))
                     DbKey.AddKeyElement(dbValue);
                 else
                     m_dataValues.Add(dbValue);

@@ -6,18 +6,18 @@ namespace Concevis.Data.Common.Entities
     public abstract class CDbColumnDescriptorBase
     {
         /// <summary>
-        /// The kind of a column. The entity files name each kind under several names.
+        /// The kind of a column.
         /// </summary>
         public enum eColumnType
         {
-            // 0: part of the primary key
-            Regular = 0, COMBIKEY = 0, ePrimaryKey = 0, PrimaryKey = 0, MasterKey = 0, TablePrimaryKey = 0, FULL = 0, dbMasterProp = 0, Key = 0,
-            // 1: primary key that the database assigns on insert
-            KEY = 1,
-            // 2: mandatory value
-            Regular_NotNull = 2, VALUE = 2, eMandatory = 2, eRequired = 2, ForeignKey = 2, TableMember = 2, MINIMUM = 2, dbImmutable = 2, ProtectedAsObject = 2,
-            // 3: nullable value
-            NoUpdate_NotNull = 3, PCNULL = 3, eNormal = 3, eNotRequired = 3, NullableAttribute = 3, Nullable = 3, TableMemberNullable = 3, COMPACT = 3, dbImmutableMasterProp = 3, ProtectedAndValidation = 3
+            // part of the primary key
+            ePrimaryKey = 0,
+            // primary key that the database assigns on insert
+            eIdentityKey = 1,
+            // mandatory value
+            eRequired = 2,
+            // nullable value
+            eNotRequired = 3
         }
 
         protected CDbColumnDescriptorBase(string sName, eColumnType columnType, Type valueType)
