@@ -78,7 +78,7 @@ namespace SOSTAT.Entities.Model
 
         public void SetNew()
         {
-            InsDat = (DateTime?) null;
+            InsDat = null;
         }
 
         public void ChangeVersion(int nVersion)
@@ -338,47 +338,26 @@ namespace SOSTAT.Entities.Model
             s_sTableName = "hh_person";
             s_sKeyName = "hh_person.hh_person_id";
 
-            var tmp0 = new CDbColumnDescriptorInt32("hh_person.hh_person_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey);
-            var tmp1 = new CDbColumnDescriptorInt32("hh_person.sh_dossier_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey);
-            var tmp2 = new CDbColumnDescriptorInt32("hh_person.version", CDbColumnDescriptorBase.eColumnType.ePrimaryKey);
-            var tmp3 = new CDbColumnDescriptorInt32("b_plausiproblem", CDbColumnDescriptorBase.eColumnType.eRequired);
-            var tmp4 = new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.eNotRequired);
-            var tmp5 = new CDbColumnDescriptorString("nachname", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 32, null);
-            var tmp6 = new CDbColumnDescriptorString("vorname", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 32, null);
-            var tmp7 = new CDbColumnDescriptorString("frueherer_name", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 32,
-                null);
-            var tmp8 = new CDbColumnDescriptorInt32("verwandtschaftsgrad_id", CDbColumnDescriptorBase.eColumnType.eNotRequired);
-            var tmp9 = new CDbColumnDescriptorInt32("b_separate_unterstuetzung", CDbColumnDescriptorBase.eColumnType.eNotRequired);
-            var tmp10 = new CDbColumnDescriptorString("ahv_nr8", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 8, null);
-            var tmp11 = new CDbColumnDescriptorString("ahv_nr3", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 3, null);
-            var tmp12 = new CDbColumnDescriptorString("versichertennummer", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 13,
-                null);
-            var tmp13 = new CDbColumnDescriptorInt32("geschlecht_id", CDbColumnDescriptorBase.eColumnType.eNotRequired);
-            var tmp14 = new CDbColumnDescriptorDateTime("dat_geburt", CDbColumnDescriptorBase.eColumnType.eNotRequired);
-            var tmp15 = new CDbColumnDescriptorInt32("nationalitaet_land_id", CDbColumnDescriptorBase.eColumnType.eNotRequired);
-            var tmp16 = new CDbColumnDescriptorString("geburtsort", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 128,
-                null);
-            var tmp17 = new CDbColumnDescriptorInt32("geburtsort_land_id", CDbColumnDescriptorBase.eColumnType.eNotRequired);
-            s_dbColumnDescriptors = new CDbColumnDescriptorBase[18]
+            s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
             {
-                tmp0,
-                tmp1,
-                tmp2,
-                tmp3,
-                tmp4,
-                tmp5,
-                tmp6,
-                tmp7,
-                tmp8,
-                tmp9,
-                tmp10,
-                tmp11,
-                tmp12,
-                tmp13,
-                tmp14,
-                tmp15,
-                tmp16,
-                tmp17
+                new CDbColumnDescriptorInt32("hh_person.hh_person_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey),
+                new CDbColumnDescriptorInt32("hh_person.sh_dossier_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey),
+                new CDbColumnDescriptorInt32("hh_person.version", CDbColumnDescriptorBase.eColumnType.ePrimaryKey),
+                new CDbColumnDescriptorInt32("b_plausiproblem", CDbColumnDescriptorBase.eColumnType.eRequired),
+                new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.eNotRequired),
+                new CDbColumnDescriptorString("nachname", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 32, null),
+                new CDbColumnDescriptorString("vorname", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 32, null),
+                new CDbColumnDescriptorString("frueherer_name", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 32, null),
+                new CDbColumnDescriptorInt32("verwandtschaftsgrad_id", CDbColumnDescriptorBase.eColumnType.eNotRequired),
+                new CDbColumnDescriptorInt32("b_separate_unterstuetzung", CDbColumnDescriptorBase.eColumnType.eNotRequired),
+                new CDbColumnDescriptorString("ahv_nr8", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 8, null),
+                new CDbColumnDescriptorString("ahv_nr3", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 3, null),
+                new CDbColumnDescriptorString("versichertennummer", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 13, null),
+                new CDbColumnDescriptorInt32("geschlecht_id", CDbColumnDescriptorBase.eColumnType.eNotRequired),
+                new CDbColumnDescriptorDateTime("dat_geburt", CDbColumnDescriptorBase.eColumnType.eNotRequired),
+                new CDbColumnDescriptorInt32("nationalitaet_land_id", CDbColumnDescriptorBase.eColumnType.eNotRequired),
+                new CDbColumnDescriptorString("geburtsort", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 128, null),
+                new CDbColumnDescriptorInt32("geburtsort_land_id", CDbColumnDescriptorBase.eColumnType.eNotRequired)
             };
         }
 

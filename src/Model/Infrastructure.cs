@@ -28,7 +28,7 @@ namespace SOSTAT.Entities.Model
 
     public override int GetHashCode()
     {
-      int hash = new
+      return new
       {
         this.SqlServerName,
         this.ClientOS,
@@ -45,7 +45,6 @@ namespace SOSTAT.Entities.Model
         this.SedexSyncBaseUrl,
         this.SedexAdapterVersion
       }.GetHashCode();
-      return hash;
     }
   }
 }

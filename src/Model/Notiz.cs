@@ -166,28 +166,18 @@ namespace SOSTAT.Entities.Model
             s_sTableName = "notiz";
             s_sKeyName = "notiz.notiz_id";
 
-            var tmp0 = new CDbColumnDescriptorInt32("notiz.sh_dossier_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey);
-            var tmp1 = new CDbColumnDescriptorInt32("notiz.version", CDbColumnDescriptorBase.eColumnType.ePrimaryKey);
-            var tmp2 = new CDbColumnDescriptorInt32("notiz.notiz_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey);
-            var tmp3 = new CDbColumnDescriptorString("betreff", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 128, null);
-            var tmp4 = new CDbColumnDescriptorInt32("notiztyp_id", CDbColumnDescriptorBase.eColumnType.eRequired);
-            var tmp5 = new CDbColumnDescriptorInt32("dauer_std", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 23);
-            var tmp6 = new CDbColumnDescriptorInt32("dauer_min", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 59);
-            var tmp7 = new CDbColumnDescriptorString("kommentar", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 255, null);
-            var tmp8 = new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.eNotRequired);
-            var tmp9 = new CDbColumnDescriptorInt32("mut_usr", CDbColumnDescriptorBase.eColumnType.eNotRequired);
-            s_dbColumnDescriptors = new CDbColumnDescriptorBase[10]
+            s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
             {
-                tmp0,
-                tmp1,
-                tmp2,
-                tmp3,
-                tmp4,
-                tmp5,
-                tmp6,
-                tmp7,
-                tmp8,
-                tmp9
+                new CDbColumnDescriptorInt32("notiz.sh_dossier_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey),
+                new CDbColumnDescriptorInt32("notiz.version", CDbColumnDescriptorBase.eColumnType.ePrimaryKey),
+                new CDbColumnDescriptorInt32("notiz.notiz_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey),
+                new CDbColumnDescriptorString("betreff", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 128, null),
+                new CDbColumnDescriptorInt32("notiztyp_id", CDbColumnDescriptorBase.eColumnType.eRequired),
+                new CDbColumnDescriptorInt32("dauer_std", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 23),
+                new CDbColumnDescriptorInt32("dauer_min", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 59),
+                new CDbColumnDescriptorString("kommentar", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 255, null),
+                new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.eNotRequired),
+                new CDbColumnDescriptorInt32("mut_usr", CDbColumnDescriptorBase.eColumnType.eNotRequired)
             };
         }
 

@@ -173,34 +173,21 @@ namespace SOSTAT.Entities.Model
             s_sTableName = "termin";
             s_sKeyName = "termin.termin_id";
 
-            var tmp0 = new CDbColumnDescriptorInt32("termin_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey);
-            var tmp1 = new CDbColumnDescriptorInt32("b_gelesen", CDbColumnDescriptorBase.eColumnType.eRequired);
-            var tmp2 = new CDbColumnDescriptorInt32("b_plausiproblem", CDbColumnDescriptorBase.eColumnType.eRequired);
-            var tmp3 = new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.eRequired);
-            var tmp4 = new CDbColumnDescriptorString("betreff", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 128, null);
-            var tmp5 = new CDbColumnDescriptorDateTime("dat_faelligkeit", CDbColumnDescriptorBase.eColumnType.eNotRequired);
-            var tmp6 = new CDbColumnDescriptorDateTime("dat_erinnerung", CDbColumnDescriptorBase.eColumnType.eNotRequired);
-            var tmp7 = new CDbColumnDescriptorInt32("pendenztyp_id", CDbColumnDescriptorBase.eColumnType.eRequired);
-            var tmp8 = new CDbColumnDescriptorInt32("terminprioritaet_id", CDbColumnDescriptorBase.eColumnType.eRequired);
-            var tmp9 = new CDbColumnDescriptorInt32("terminstatus_id", CDbColumnDescriptorBase.eColumnType.eRequired);
-            var tmp10 = new CDbColumnDescriptorString("kommentar", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 255, null);
-            var tmp11 = new CDbColumnDescriptorInt32("ins_usr", CDbColumnDescriptorBase.eColumnType.eNotRequired);
-            var tmp12 = new CDbColumnDescriptorInt32("mut_usr", CDbColumnDescriptorBase.eColumnType.eNotRequired);
-            s_dbColumnDescriptors = new CDbColumnDescriptorBase[13]
+            s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
             {
-                tmp0,
-                tmp1,
-                tmp2,
-                tmp3,
-                tmp4,
-                tmp5,
-                tmp6,
-                tmp7,
-                tmp8,
-                tmp9,
-                tmp10,
-                tmp11,
-                tmp12
+                new CDbColumnDescriptorInt32("termin_id", CDbColumnDescriptorBase.eColumnType.ePrimaryKey),
+                new CDbColumnDescriptorInt32("b_gelesen", CDbColumnDescriptorBase.eColumnType.eRequired),
+                new CDbColumnDescriptorInt32("b_plausiproblem", CDbColumnDescriptorBase.eColumnType.eRequired),
+                new CDbColumnDescriptorDateTime("ins_dat", CDbColumnDescriptorBase.eColumnType.eRequired),
+                new CDbColumnDescriptorString("betreff", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 128, null),
+                new CDbColumnDescriptorDateTime("dat_faelligkeit", CDbColumnDescriptorBase.eColumnType.eNotRequired),
+                new CDbColumnDescriptorDateTime("dat_erinnerung", CDbColumnDescriptorBase.eColumnType.eNotRequired),
+                new CDbColumnDescriptorInt32("pendenztyp_id", CDbColumnDescriptorBase.eColumnType.eRequired),
+                new CDbColumnDescriptorInt32("terminprioritaet_id", CDbColumnDescriptorBase.eColumnType.eRequired),
+                new CDbColumnDescriptorInt32("terminstatus_id", CDbColumnDescriptorBase.eColumnType.eRequired),
+                new CDbColumnDescriptorString("kommentar", CDbColumnDescriptorBase.eColumnType.eNotRequired, 0, 255, null),
+                new CDbColumnDescriptorInt32("ins_usr", CDbColumnDescriptorBase.eColumnType.eNotRequired),
+                new CDbColumnDescriptorInt32("mut_usr", CDbColumnDescriptorBase.eColumnType.eNotRequired)
             };
         }
 

@@ -100,18 +100,13 @@ namespace SOSTAT.Entities.Model
             s_sTableName = "v_recht";
             s_sKeyName = "v_recht.recht_id";
 
-            var tmp0 = new CDbColumnDescriptorInt32("recht_id", CDbColumnDescriptorBase.eColumnType.eRequired);
-            var tmp1 = new CDbColumnDescriptorInt32("sprache_id", CDbColumnDescriptorBase.eColumnType.eRequired);
-            var tmp2 = new CDbColumnDescriptorString("bezeichnung", CDbColumnDescriptorBase.eColumnType.eRequired, 0, 64, null);
-            var tmp3 = new CDbColumnDescriptorInt32("b_nurjura", CDbColumnDescriptorBase.eColumnType.eRequired);
-            var tmp4 = new CDbColumnDescriptorInt32("sort_reihenfolge", CDbColumnDescriptorBase.eColumnType.eRequired);
-            s_dbColumnDescriptors = new CDbColumnDescriptorBase[5]
+            s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
             {
-                tmp0,
-                tmp1,
-                tmp2,
-                tmp3,
-                tmp4
+                new CDbColumnDescriptorInt32("recht_id", CDbColumnDescriptorBase.eColumnType.eRequired),
+                new CDbColumnDescriptorInt32("sprache_id", CDbColumnDescriptorBase.eColumnType.eRequired),
+                new CDbColumnDescriptorString("bezeichnung", CDbColumnDescriptorBase.eColumnType.eRequired, 0, 64, null),
+                new CDbColumnDescriptorInt32("b_nurjura", CDbColumnDescriptorBase.eColumnType.eRequired),
+                new CDbColumnDescriptorInt32("sort_reihenfolge", CDbColumnDescriptorBase.eColumnType.eRequired)
             };
         }
 

@@ -42,9 +42,7 @@ namespace SOSTAT.Entities.Model
 
 		public string GetDbRowValue(string sFieldname)
 		{
-			string sValue = string.Empty;
-			sValue = m_dbRow.GetString(sFieldname);
-			return sValue;
+			return m_dbRow.GetString(sFieldname);
 		}
 	}
 }

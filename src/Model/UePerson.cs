@@ -283,7 +283,7 @@ namespace SOSTAT.Entities.Model
             {
                 if (sResult.Length > 0)
                     sResult += ", ";
-                sResult += Versichertennummer.ToString();
+                sResult += Versichertennummer;
             }
             return sResult;
         }
