@@ -1,6 +1,5 @@
 using Concevis.Data.Common;
 using Concevis.Data.Common.Entities;
-using Concevis.Data.Common.Query;
 using System;
 using System.ComponentModel;
 

@@ -1,15 +1,13 @@
 using System;
-using Concevis.Data.Common.Db;
 using Concevis.Data.Common.Entities;
-using Concevis.Data.Common.Converters;
 
 namespace SOSTAT.Entities.Model
 {
     public class AntragstellerAlbv : SostatEntityBase
     {
-        protected new static string s_sTableName;
-        protected   new static string s_sKeyName;
-	    protected new static CDbColumnDescriptorBase[] s_dbColumnDescriptors;
+        protected static string s_sTableName;
+        protected static string s_sKeyName;
+	    protected static CDbColumnDescriptorBase[] s_dbColumnDescriptors;
  
         public static string StaticTableName
         {
@@ -87,49 +85,27 @@ namespace SOSTAT.Entities.Model
             s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
             {
 new CDbColumnDescriptorInt32("b_plausiproblem", 
-	                       CDbColumnDescriptorBase.eColumnType.eRequired)
-        { 
-        },
+	                       CDbColumnDescriptorBase.eColumnType.eRequired),
 new CDbColumnDescriptorDateTime("ins_dat", 
-	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
-        { 
-        },
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired),
 new CDbColumnDescriptorInt32("antragsteller_albv.sh_dossier_id", 
-	                       CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
-        { 
-        },
+	                       CDbColumnDescriptorBase.eColumnType.ePrimaryKey),
 new CDbColumnDescriptorInt32("antragsteller_albv.version", 
-	                       CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
-        { 
-        },
+	                       CDbColumnDescriptorBase.eColumnType.ePrimaryKey),
 new CDbColumnDescriptorInt32("antragsart_id", 
-	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
-        { 
-        },
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired),
 new CDbColumnDescriptorDouble("betrag_zugesprochen", 
-	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
-        { 
-        },
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired),
 new CDbColumnDescriptorDateTime("dat_erste_auszahlung", 
-	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
-        { 
-        },
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired),
 new CDbColumnDescriptorDouble("betrag_tot_auszahlungen", 
-	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
-        { 
-        },
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired),
 new CDbColumnDescriptorInt32("b_bezug_stichtag", 
-	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
-        { 
-        },
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired),
 new CDbColumnDescriptorDateTime("dat_letzte_zahlung", 
-	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
-        { 
-        },
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired),
 new CDbColumnDescriptorInt32("b_keine_leistung", 
 	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
-        { 
-        }
             };
         }
 

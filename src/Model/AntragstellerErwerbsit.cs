@@ -1,15 +1,13 @@
 using System;
-using Concevis.Data.Common.Db;
 using Concevis.Data.Common.Entities;
-using Concevis.Data.Common.Converters;
 
 namespace SOSTAT.Entities.Model
 {
     public class AntragstellerErwerbsit : SostatEntityBase
     {
-        protected new static string s_sTableName;
-        protected   new static string s_sKeyName;
-	    protected new static CDbColumnDescriptorBase[] s_dbColumnDescriptors;
+        protected static string s_sTableName;
+        protected static string s_sKeyName;
+	    protected static CDbColumnDescriptorBase[] s_dbColumnDescriptors;
  
         public static string StaticTableName
         {
@@ -62,29 +60,17 @@ namespace SOSTAT.Entities.Model
             s_dbColumnDescriptors = new CDbColumnDescriptorBase[]
             {
 new CDbColumnDescriptorInt32("antragsteller_erwerbsit.sh_dossier_id", 
-	                       CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
-        { 
-        },
+	                       CDbColumnDescriptorBase.eColumnType.ePrimaryKey),
 new CDbColumnDescriptorInt32("antragsteller_erwerbsit.version", 
-	                       CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
-        { 
-        },
+	                       CDbColumnDescriptorBase.eColumnType.ePrimaryKey),
 new CDbColumnDescriptorInt32("b_plausiproblem", 
-	                       CDbColumnDescriptorBase.eColumnType.eRequired)
-        { 
-        },
+	                       CDbColumnDescriptorBase.eColumnType.eRequired),
 new CDbColumnDescriptorDateTime("ins_dat", 
-	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
-        { 
-        },
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired),
 new CDbColumnDescriptorInt32("erwerbsituation_id", 
-	                       CDbColumnDescriptorBase.eColumnType.eNotRequired)
-        { 
-        },
+	                       CDbColumnDescriptorBase.eColumnType.eNotRequired),
 new CDbColumnDescriptorInt32("antragsteller_erwerbsit.indx", 
 	                       CDbColumnDescriptorBase.eColumnType.ePrimaryKey)
-        { 
-        }
             };
         }
 
