@@ -124,7 +124,7 @@ namespace SOSTAT.Entities.Model
           {
             int index = Tel.IndexOf("032");
             var temp = this.Tel;
-            if (index >= 0)
+            if (index == 0)
             {
               temp = Tel.Substring(index + 3);
             }

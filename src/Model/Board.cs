@@ -80,9 +80,9 @@ namespace SOSTAT.Entities.Model
       set { GetDbValue("plausiversion").Value = value; }
     }
 
-    public Int32 BoardArtId
+    public Int32? BoardArtId
     {
-      get { return (Int32)(GetDbValue("board_art_id").Value); }
+      get { return (Int32?)(GetDbValue("board_art_id").Value); }
       set { GetDbValue("board_art_id").Value = value; }
     }
 

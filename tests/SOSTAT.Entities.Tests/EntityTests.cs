@@ -68,6 +68,7 @@ namespace SOSTAT.Entities.Tests
         {
             Assert.Equal(@"Muster, Hans \  123 45 67", new Benutzer { Nachname = "Muster", Vorname = "Hans", Tel = "032 123 45 67" }.UserInfo);
             Assert.Equal(@"Muster, Hans \ 031 123 45 67", new Benutzer { Nachname = "Muster", Vorname = "Hans", Tel = "031 123 45 67" }.UserInfo);
+            Assert.Equal(@"Muster, Hans \ 031 032 45 67", new Benutzer { Nachname = "Muster", Vorname = "Hans", Tel = "031 032 45 67" }.UserInfo);
             Assert.Equal(@"Muster, Hans \ ", new Benutzer { Nachname = "Muster", Vorname = "Hans" }.UserInfo);
             Assert.Equal(string.Empty, new Benutzer { Vorname = "Hans", Tel = "032 123 45 67" }.UserInfo);
 

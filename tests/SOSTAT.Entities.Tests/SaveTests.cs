@@ -196,6 +196,7 @@ namespace SOSTAT.Entities.Tests
                 Assert.True(Database.Save(db, board2));
 
                 Assert.Equal(new[] { 1, 2 }, new[] { board1.BoardId, board2.BoardId });
+                Assert.Null(board1.BoardArtId);
                 Assert.Equal("B", Database.Value(db, "SELECT export_id FROM board WHERE board_id = 2"));
             }
         }
